@@ -1,0 +1,9 @@
+using System;
+
+namespace Privevex.Noah.NoahServerRESTModel.Responses
+{
+	public class GetMobileAppPermissionsResult
+	{
+		public Int32[] AppPermissions { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Privevex.Noah.NoahServerRESTModel
+{
+	public class UserPrivilege
+	{
+		public bool AppRegister { get; set; }
+	}
+}
