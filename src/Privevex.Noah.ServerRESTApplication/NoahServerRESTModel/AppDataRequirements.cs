@@ -11,7 +11,7 @@ namespace Privevex.Noah.NoahServerRESTModel
         private int[] messageDataTypeCodes = new int[0];
         private int[] messageManufacturers = new int[0];
         private int[] messageTypes = new int[0];
-        private AppAccessLevelType readPatientData = AppAccessLevelType.APP_ACCESS_NONE;
+        private AppAccessLevelType readPatientData = AppAccessLevelType.None;
         private bool writePatientData = true;
         private bool messagePatientData = true;
 

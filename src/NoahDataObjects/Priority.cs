@@ -1,0 +1,9 @@
+namespace NoahDataObjects
+{
+    /// <summary>
+    /// Priority of a dashboard alert; its values travel as numbers
+    /// </summary>
+    public enum Priority
+    {
+    }
+}
