@@ -7,7 +7,13 @@ namespace Privevex.Noah.NoahServerRESTModel.Responses
         readonly bool _LoggingActive;
         readonly bool _MASLoggingActive;
 
-        bool IsMobileAppEditPatientsEnabled { get { return _MASLoggingActive; } }
-        bool IsHIPAALogEnabled { get { return _LoggingActive; } }
+        public CurrentSettingsResult(bool isHIPAALogEnabled, bool isMobileAppEditPatientsEnabled)
+        {
+            _LoggingActive = isHIPAALogEnabled;
+            _MASLoggingActive = isMobileAppEditPatientsEnabled;
+        }
+
+        public bool IsMobileAppEditPatientsEnabled { get { return _MASLoggingActive; } }
+        public bool IsHIPAALogEnabled { get { return _LoggingActive; } }
     }
 }
