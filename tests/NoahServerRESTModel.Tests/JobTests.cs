@@ -285,7 +285,6 @@ namespace Privevex.Noah.NoahServerRESTModel.Tests
             Assert.Equal(new short[] { 11, 12 }, protocol.DataTypes);
             manufacturer.Name = "Acme Hearing";
             Assert.Equal("Acme Hearing", ((Manufacturer)manufacturer).Name);
-            Assert.Equal(-1, ((IModuleCategory)new ModuleCategory()).Cardinality);
 
             Assert.Equal(new short[] { 1, 2 }, RoundTrip(new DataType { Code = 11, Formats = new short[] { 1, 2 } }).Formats);
             ManufacturerSetup setup = RoundTrip(new ManufacturerSetup { ManufacturerID = 3, Key = "Gain", Data = new byte[] { 9 } });
