@@ -1,0 +1,7 @@
+namespace Privevex.Noah.NoahServerRESTModel
+{
+   public class ActionEx : Action
+   {
+      public int PatientID { get; set; }
+   }
+}
