@@ -5,15 +5,15 @@ namespace Privevex.Noah.NoahServerRESTModel.Responses
     public class CurrentSettingsResult
     {
         readonly bool _LoggingActive;
-        readonly bool _MASLoggingActive;
+        readonly bool _MobileAppEditPatientsEnabled;
 
         public CurrentSettingsResult(bool isHIPAALogEnabled, bool isMobileAppEditPatientsEnabled)
         {
             _LoggingActive = isHIPAALogEnabled;
-            _MASLoggingActive = isMobileAppEditPatientsEnabled;
+            _MobileAppEditPatientsEnabled = isMobileAppEditPatientsEnabled;
         }
 
-        public bool IsMobileAppEditPatientsEnabled { get { return _MASLoggingActive; } }
+        public bool IsMobileAppEditPatientsEnabled { get { return _MobileAppEditPatientsEnabled; } }
         public bool IsHIPAALogEnabled { get { return _LoggingActive; } }
     }
 }
